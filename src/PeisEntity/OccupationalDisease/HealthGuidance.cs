@@ -1,0 +1,17 @@
+namespace Report.Entity.PeisEntity.OccupationalDisease
+{
+    /// <summary>
+    /// 生活指导
+    /// </summary>
+    public class HealthGuidance
+    {
+        /// <summary>
+        /// 本项目建议内容
+        /// </summary>
+        public string suggestionContent { get; set; }
+        /// <summary>
+        /// 排序序号
+        /// </summary>
+        public int displayOrder { get; set; }
+    } 
+}
