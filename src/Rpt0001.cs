@@ -20,8 +20,7 @@ namespace Report.Entity
         /// </summary>
         public List<GuideInfo> guide { get; set; }
         /// <summary>
-        /// Item rows for the guide sheets; the item type is declared outside these files, so its
-        /// shape is not shown here.
+        /// Item rows for the guide sheets; each AsbitemInfo names its guide sheet by guideName.
         /// </summary>
         public List<AsbitemInfo> asbitem { get; set; }
         /// <summary>

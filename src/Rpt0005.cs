@@ -188,8 +188,8 @@ namespace Report.Entity
         public int displayOrder { get; set; }
     }
     /// <summary>
-    /// Data set for the health checkup report; it derives from dBase, which is declared outside
-    /// these files and is not the empty dtBase above.
+    /// Data set for the health checkup report; it derives from dBase (dBase.cs), which, like dtBase
+    /// above, has no members.
     /// </summary>
     public class Rpt0005 : dBase
     {
@@ -225,8 +225,7 @@ namespace Report.Entity
         /// </summary>
         public List<RegisterCheckPircture> resPic { get; set; }
         /// <summary>
-        /// RegisterCheckPirctureHorizontal is declared outside these files; its fields are not
-        /// shown here.
+        /// The resPic pictures laid out up to six to a row, for the horizontal layout.
         /// </summary>
         public List<RegisterCheckPirctureHorizontal> resPicHorizontal { get; set; }
         /// <summary>
@@ -258,8 +257,7 @@ namespace Report.Entity
         /// </summary>
         public List<HBsAgAsbitem> HBsAg { get; set; }
         /// <summary>
-        /// Six lists of the same CheckTarget type, one per numbered report section; CheckTarget is
-        /// declared outside these files.
+        /// Six lists of the same CheckTarget type, one per numbered report section.
         /// </summary>
         public List<CheckTarget> checkTargetOne { get; set; }
         public List<CheckTarget> checkTargetTwo { get; set; }

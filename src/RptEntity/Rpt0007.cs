@@ -4,7 +4,7 @@ namespace Report.Entity.RptEntity
 {
     using Report.Entity;
     /// <summary>
-    /// Payment report data set; Dto0007 is declared outside these files.
+    /// Payment report data set: the Dto0007 payment rows and the report images.
     /// </summary>
     public class Rpt0007
     {
