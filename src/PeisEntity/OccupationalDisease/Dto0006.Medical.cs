@@ -7,15 +7,15 @@ namespace Report.Entity.PeisEntity.OccupationalDisease
     {
         /// <summary>
         /// 医检报告类型ID
-        /// <summary>
+        /// </summary>
         public string medicalReportTypeId { get; set; }
         /// <summary>
         /// 医检报告类型名称
-        /// <summary>
+        /// </summary>
         public string medicalReportTypeName { get; set; }
         /// <summary>
         /// 显示序号
-        /// <summary>
+        /// </summary>
         public int displayOrder { get; set; }
     }
 }

@@ -9,11 +9,11 @@ namespace Report.Entity.PeisEntity.OccupationalDisease
     {
         /// <summary>
         /// 内容
-        /// <summary>
+        /// </summary>
         public string summaryContent { get; set; }
         /// <summary>
         /// 显示序号
-        /// <summary>
+        /// </summary>
         public int displayOrder { get; set; }
     }
 
@@ -25,15 +25,15 @@ namespace Report.Entity.PeisEntity.OccupationalDisease
     {
         /// <summary>
         /// 标题
-        /// <summary>
+        /// </summary>
         public string suggestionTitle { get; set; }
         /// <summary>
         /// 建议标志
-        /// <summary>
+        /// </summary>
         public string suggestionFlag { get; set; }
         /// <summary>
         /// 显示序号
-        /// <summary>
+        /// </summary>
         public int displayOrder { get; set; }
         
         /// <summary>
@@ -42,11 +42,11 @@ namespace Report.Entity.PeisEntity.OccupationalDisease
         public List<MedicalInterpretation> medicalInterpretations { get; set; }
         /// <summary>
         /// 常见病建议
-        /// <summary>
+        /// </summary>
         public List<CommonReason> commonReasons { get; set; }
         /// <summary>
         /// 健康指导
-        /// <summary>
+        /// </summary>
         public List<HealthGuidance> healthGuidances { get; set; }
     }
 
@@ -57,19 +57,19 @@ namespace Report.Entity.PeisEntity.OccupationalDisease
     {
         /// <summary>
         /// 标题
-        /// <summary>
+        /// </summary>
         public string summaryTitle { get; set; }
         /// <summary>
-        /////小结标志
+        /// 小结标志
         /// </summary>
         public string summaryFlag { get; set; }
         /// <summary>
         /// 显示序号
-        /// <summary>
+        /// </summary>
         public int displayOrder { get; set; }
         /// <summary>
         /// 总检小结
-        /// <summary>
+        /// </summary>
         public List<SummaryContent> summaryContents { get; set; }
 
     }

@@ -8,23 +8,23 @@ namespace Report.Entity.PeisEntity.OccupationalDisease
     {
         /// <summary>
         /// 报告类型ID
-        /// <summary>
+        /// </summary>
         public string medicalReportTypeId { get; set; }
         /// <summary>
         /// 检查类型ID
-        /// <summary>
+        /// </summary>
         public string itemTypeId { get; set; }
         /// <summary>
         /// 检查类型路径编码
-        /// <summary>
+        /// </summary>
         public string itemTypePathCode { get; set; }
         /// <summary>
         /// 检查类型名称
-        /// <summary>
+        /// </summary>
         public string itemTypeName { get; set; }
         /// <summary>
         /// 显示序号
-        /// <summary>
+        /// </summary>
         public int displayOrder { get; set; }
     }
 }

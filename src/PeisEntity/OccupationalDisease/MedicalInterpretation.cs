@@ -7,11 +7,11 @@ namespace Report.Entity.PeisEntity.OccupationalDisease
     {
         /// <summary>
         /// 建议内容
-        /// <summary>
+        /// </summary>
         public string suggestionContent { get; set; }
         /// <summary>
         /// 显示序号
-        /// <summary>
+        /// </summary>
         public int displayOrder { get; set; }
     }
 }
