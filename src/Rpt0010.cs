@@ -99,10 +99,7 @@ namespace Report.Entity
         /// </summary>
         public string medicalResultDesc { get; set; }
     }
-}
 
-namespace Report.Entity
-{
     /// <summary>
     /// 异常具体见见7.2.1.6
     /// </summary>
