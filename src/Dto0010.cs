@@ -72,7 +72,7 @@ namespace Report.Entity
         /// <summary>
         /// 是否有选中的数据
         /// </summary>
-        public bool isSelected { get; set; } = false;
+        public bool isSelected { get; set; }
     }
 
 

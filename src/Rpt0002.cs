@@ -1,4 +1,3 @@
-using Report.Entity;
 using System.Collections.Generic;
 
 namespace Report.Entity

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace Report.Entity.RptEntity
 {
-    using Report.Entity;
     /// <summary>
     /// Payment report data set: the Dto0007 payment rows and the report images.
     /// </summary>
